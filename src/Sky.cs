@@ -1,0 +1,33 @@
+using UnityEngine;
+
+/// <summary>
+/// Moves this object around a circle of the given radius about the local position it had at start.
+/// </summary>
+public class sky : MonoBehaviour
+{
+    [SerializeField] private float radius;
+    [SerializeField] private float speed;
+
+    private Vector2 center;
+    private float angle;
+    private const float MAX_ANGLE_VALUE = Mathf.PI * 2f;
+
+    void Start()
+    {
+        center = transform.localPosition;
+    }
+
+    void Update()
+    {
+        angle += speed * Time.deltaTime;
+
+        var offset = new Vector2(Mathf.Sin(angle), Mathf.Cos(angle)) * radius;
+        transform.position = center + offset;
+
+        // Wraps the angle after one full turn so it never grows without bound.
+        if (angle >= MAX_ANGLE_VALUE)
+        {
+            angle = 0f;
+        }
+    }
+}
