@@ -1,0 +1,6 @@
+public class InternalDataManager {
+
+    public static InternalDataManager Instance { get; } = new InternalDataManager();
+
+    public bool ShowCookie { get; set; }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Popup: MonoBehaviour {
+
+    public virtual void Show(){
+        gameObject.SetActive(true);
+    }
+
+    public virtual void Hide(){
+        gameObject.SetActive(false);
+    }
+}
