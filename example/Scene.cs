@@ -1,16 +1,25 @@
 using System;
 using System.Reflection;
+using static System.Reflection.BindingFlags;
 using UnityEngine;
 
-// Does the engine's part: fills the scripts' serialized fields as a scene would, calls Start, then Update each frame.
+// Does the engine's part, as a scene would.
 public static class Scene {
 
     public static FieldInfo Field(object target, string name){
-        return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+        return target.GetType().GetField(name, NonPublic | Instance);
     }
 
     public static void Call(object target, string method){
-        target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, null);
+        target.GetType().GetMethod(method, NonPublic | Instance).Invoke(target, null);
+    }
+
+    public static WishPopup NewWishPopup(){
+        var popup = new WishPopup();
+        foreach(var field in typeof(WishPopup).GetFields(Public | NonPublic | Instance)){
+            if(field.IsDefined(typeof(SerializeField))) field.SetValue(popup, Activator.CreateInstance(field.FieldType));
+        }
+        return popup;
     }
 
     public static void Main(){
@@ -21,7 +30,15 @@ public static class Scene {
         Time.deltaTime = 0.5f;
         for(var frame = 1; frame <= 14; frame++){
             Call(sky, "Update");
-            Console.WriteLine("sky frame " + frame + ": " + sky.transform.position);
+            Console.WriteLine("sky " + frame + ": " + sky.transform.position);
+        }
+
+        var popup = NewWishPopup();
+        var cookie = (GameObject)Field(popup, "panelCookie1").GetValue(popup);
+        for(var i = 0; i < 4; i++){
+            popup.Show();
+            Console.WriteLine(cookie.activeSelf ? "opened cookie: " + popup.textMotto.text : "closed cookie");
+            popup.Hide();
         }
     }
 }

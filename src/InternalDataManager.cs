@@ -1,6 +1,6 @@
 public class InternalDataManager {
 
-    public static InternalDataManager Instance { get; } = new InternalDataManager();
+    public static InternalDataManager Instance = new InternalDataManager();
 
-    public bool ShowCookie { get; set; }
+    public bool ShowCookie;
 }

@@ -52,13 +52,9 @@ public class WishPopup: Popup {
     private void ShowCookieText(){
         var allLines = Resources.Load<TextAsset>("cookieList").text;
             
-        // Splitting on newline keeps any carriage return at line ends, and a trailing newline
-        // yields an empty last entry.
-        var linesTab = Regex.Split( allLines, "\n" );
+        var linesTab = Regex.Split( allLines, "\r?\n" );
 
 
-        // Empty lines are only logged here; they stay in the array and can still be picked as the
-        // motto.
         foreach ( var line in linesTab )
         {
             if ( line.Length == 0 )
@@ -67,6 +63,7 @@ public class WishPopup: Popup {
                 continue;
             }
         }
+        linesTab = Array.FindAll( linesTab, line => line.Length != 0 );
 
         var randomQuote = new System.Random();
 

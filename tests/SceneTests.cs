@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -15,5 +16,23 @@ public class SceneTests {
         Scene.Call(sky, "Update");
         Assert.Equal(1f + MathF.Sin(1.5f) * 2f, sky.transform.position.x, 4);
         Assert.Equal(-4f + MathF.Cos(1.5f) * 2f, sky.transform.position.y, 4);
+    }
+
+    [Fact]
+    public void WishPopupOpensEveryOtherCookie(){
+        var mottos = File.ReadAllLines("Resources/cookieList.txt");
+        var popup = Scene.NewWishPopup();
+        GameObject Get(string name) => (GameObject)Scene.Field(popup, name).GetValue(popup);
+        var buttons = new[]{ Get("runnerButton"), Get("otherGameButton"), Get("fingerprintButton") };
+        var open = InternalDataManager.Instance.ShowCookie;
+        for(var i = 0; i < 100; i++, open = !open){
+            popup.Show();
+            Assert.Equal(open, Get("panelCookie1").activeSelf);
+            Assert.Equal(!open, Get("panelCookie0").activeSelf);
+            Assert.All(buttons, button => Assert.False(button.activeSelf));
+            if(open) Assert.Contains(popup.textMotto.text, mottos);
+            popup.Hide();
+            Assert.All(buttons, button => Assert.True(button.activeSelf));
+        }
     }
 }
