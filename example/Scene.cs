@@ -37,7 +37,7 @@ public static class Scene {
         var cookie = (GameObject)Field(popup, "panelCookie1").GetValue(popup);
         for(var i = 0; i < 4; i++){
             popup.Show();
-            Console.WriteLine(cookie.activeSelf ? "opened cookie: " + popup.textMotto.text : "closed cookie");
+            Console.WriteLine(cookie.activeSelf ? "opened cookie" : "closed cookie");
             popup.Hide();
         }
     }

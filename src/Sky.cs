@@ -8,7 +8,7 @@ public class sky : MonoBehaviour
     [SerializeField] private float radius;
     [SerializeField] private float speed;
 
-    private Vector2 center;
+    private Vector3 center;
     private float angle;
     private const float MAX_ANGLE_VALUE = Mathf.PI * 2f;
 
@@ -22,12 +22,12 @@ public class sky : MonoBehaviour
         angle += speed * Time.deltaTime;
 
         var offset = new Vector2(Mathf.Sin(angle), Mathf.Cos(angle)) * radius;
-        transform.position = center + offset;
+        transform.localPosition = center + (Vector3)offset;
 
         // Wraps the angle after one full turn so it never grows without bound.
-        if (angle >= MAX_ANGLE_VALUE)
+        if (Mathf.Abs(angle) >= MAX_ANGLE_VALUE)
         {
-            angle = 0f;
+            angle %= MAX_ANGLE_VALUE;
         }
     }
 }

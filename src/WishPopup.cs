@@ -52,6 +52,8 @@ public class WishPopup: Popup {
     private void ShowCookieText(){
         var allLines = Resources.Load<TextAsset>("cookieList").text;
             
+        // Splitting on line ends drops carriage returns, but a trailing newline
+        // yields an empty last entry.
         var linesTab = Regex.Split( allLines, "\r?\n" );
 
 

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, not rebuilt here: only the members that the scripts and the example call.
+// Stand-in for the Unity engine, not rebuilt here: only the members that are called.
 using System;
 using System.IO;
 
@@ -6,25 +6,27 @@ namespace UnityEngine;
 
 public class SerializeField: Attribute {}
 
-public struct Vector2 {
-    public float x, y;
-    public Vector2(float x, float y) => (this.x, this.y) = (x, y);
-    public static Vector2 operator +(Vector2 a, Vector2 b) => new(a.x + b.x, a.y + b.y);
+public record struct Vector2(float x, float y) {
     public static Vector2 operator *(Vector2 a, float d) => new(a.x * d, a.y * d);
-    public override string ToString() => $"({x:F2}, {y:F2})";
+}
+
+public record struct Vector3(float x, float y, float z) {
+    public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
+    public static implicit operator Vector3(Vector2 v) => new(v.x, v.y, 0);
 }
 
 public static class Mathf {
     public const float PI = MathF.PI;
     public static float Sin(float f) => MathF.Sin(f);
     public static float Cos(float f) => MathF.Cos(f);
+    public static float Abs(float f) => MathF.Abs(f);
 }
 
 public static class Time { public static float deltaTime; }
 
 public class Transform {
-    public Vector2 position;
-    public Vector2 localPosition => position;
+    public Vector3 position;
+    public ref Vector3 localPosition => ref position;
 }
 
 public class GameObject {
@@ -33,19 +35,17 @@ public class GameObject {
 }
 
 public class MonoBehaviour {
-    public GameObject gameObject = new GameObject();
-    public Transform transform = new Transform();
+    public GameObject gameObject = new();
+    public Transform transform = new();
 }
 
-public class Animator {
-    public void Play(int state) {}
-}
+public class Animator { public void Play(int state) {} }
 
 public class TextAsset { public string text; }
 
 public static class Resources {
     public static T Load<T>(string path) where T: TextAsset, new() =>
-        new T { text = File.ReadAllText(AppContext.BaseDirectory + "Resources/" + path + ".txt") };
+        new T { text = File.ReadAllText(AppContext.BaseDirectory + "src/Resources/" + path + ".txt") };
 }
 
 public static class Debug {

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -10,17 +9,16 @@ public class SceneTests {
         var sky = new sky();
         Scene.Field(sky, "radius").SetValue(sky, 2f);
         Scene.Field(sky, "speed").SetValue(sky, 3f);
-        sky.transform.position = new Vector2(1f, -4f);
+        sky.transform.position = new Vector3(1f, -4f, 5f);
         Scene.Call(sky, "Start");
         Time.deltaTime = 0.5f;
         Scene.Call(sky, "Update");
-        Assert.Equal(1f + MathF.Sin(1.5f) * 2f, sky.transform.position.x, 4);
-        Assert.Equal(-4f + MathF.Cos(1.5f) * 2f, sky.transform.position.y, 4);
+        Assert.Equal(new Vector3(1f + Mathf.Sin(1.5f) * 2f, -4f + Mathf.Cos(1.5f) * 2f, 5f), sky.transform.position);
     }
 
     [Fact]
     public void WishPopupOpensEveryOtherCookie(){
-        var mottos = File.ReadAllLines("Resources/cookieList.txt");
+        var mottos = File.ReadAllLines("src/Resources/cookieList.txt");
         var popup = Scene.NewWishPopup();
         GameObject Get(string name) => (GameObject)Scene.Field(popup, name).GetValue(popup);
         var buttons = new[]{ Get("runnerButton"), Get("otherGameButton"), Get("fingerprintButton") };
