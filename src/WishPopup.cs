@@ -67,10 +67,10 @@ public class WishPopup: Popup {
         }
         linesTab = Array.FindAll( linesTab, line => line.Length != 0 );
 
-        var randomQuote = new System.Random();
+        var random = new System.Random();
 
         // Next excludes its upper bound, so the index always falls within the array.
-        quote = linesTab[randomQuote.Next(linesTab.Length)];
+        quote = linesTab[random.Next(linesTab.Length)];
         Debug.Log(quote);
         
         textMotto.text = quote;                
